@@ -345,8 +345,7 @@ namespace TaxaTimbru
         }
 
         /// <summary>
-        /// Handler for input changes so stale results are never shown next to edited inputs;
-        /// txtCurs is not wired to it.
+        /// Handler for input changes so stale results are never shown next to edited inputs.
         /// </summary>
         private void InputValueChanged(object sender, EventArgs e)
         {
@@ -639,6 +638,7 @@ namespace TaxaTimbru
             this.txtCurs.Name = "txtCurs";
             this.txtCurs.Size = new System.Drawing.Size(100, 20);
             this.txtCurs.TabIndex = 18;
+            this.txtCurs.TextChanged += new EventHandler(InputValueChanged);
             // 
             // label9
             // 
