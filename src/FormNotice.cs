@@ -17,10 +17,14 @@ namespace TaxaTimbru
         private System.Windows.Forms.Button btnOK;
         private System.ComponentModel.Container components = null;
 
+        #region constructor_public_FormNotice
+
         public FormNotice()
         {
             InitializeComponent();
         }
+
+        #endregion
 
         private void btnOK_Click(object sender, System.EventArgs e)
         {
