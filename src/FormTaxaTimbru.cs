@@ -75,9 +75,10 @@ namespace TaxaTimbru
             if (vech == -1) { MessageBox.Show("Selectati vechimea autovehicolului", "Eroare", MessageBoxButtons.OK, MessageBoxIcon.Error); cbVechime.Focus(); return; }
 
             uint emis = 0;
-            // An empty or invalid emission counts as 0, which gives a zero amount for Euro 3-5 in
-            // M1.
-            UInt32.TryParse(txtEmisia.Text, out emis);
+            // Euro 3-5 in M1 are taxed by emission, so there it must be a whole number; elsewhere
+            // it is not used.
+            if (!UInt32.TryParse(txtEmisia.Text, out emis) && kg == 0 && norma >= 4 && norma <= 6)
+            { MessageBox.Show("Emisia de dioxid de carbon trebuie sa fie un numar pozitiv.", "Eroare", MessageBoxButtons.OK, MessageBoxIcon.Error); txtEmisia.Focus(); return; }
 
             int tip = cbTip.SelectedIndex;
             if (tip == -1) { MessageBox.Show("Selectati tipul autovehicolului", "Eroare", MessageBoxButtons.OK, MessageBoxIcon.Error); cbTip.Focus(); return; }
@@ -85,8 +86,8 @@ namespace TaxaTimbru
             if (kg != 5 && norma > 7) { MessageBox.Show("Normele H0-H5 sunt specifice categoriilor de vehicul N3", "Eroare", MessageBoxButtons.OK, MessageBoxIcon.Error); cbNorma.Focus(); return; }
 
             double curs = 0;
-            // An unparsable rate leaves 0, so the lei amount shows 0.
-            Double.TryParse(txtCurs.Text, out curs);
+            if (!Double.TryParse(txtCurs.Text, out curs))
+            { MessageBox.Show("Introduceti cursul de schimb valutar", "Eroare", MessageBoxButtons.OK, MessageBoxIcon.Error); txtCurs.Focus(); return; }
 
             uint emis_cm3 = emis;
             double euro_emis = 0;
@@ -332,7 +333,8 @@ namespace TaxaTimbru
         private void FormTaxaTimbru_Load(object sender, System.EventArgs e)
         {
             cbCat.SelectedIndex = 0;
-            txtCurs.Text = "4.4485";       
+            // Written in the user's number format, which btnCalc_Click parses it with.
+            txtCurs.Text = (4.4485).ToString();
         }
 
         private void Reset()

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -53,20 +54,40 @@ namespace TaxaTimbru.Tests
         }
 
         [Theory]
-        [InlineData(0, "", 5, 0, 0, "Introduceti capacitatea cilindrica", "txtCmc")]
-        [InlineData(0, "-1400", 5, 0, 0, "Capacitatea cilindrica trebuie sa fie un numar pozitiv.", "txtCmc")]
-        [InlineData(0, "1400", -1, 0, 0, "Selectati norma de poluare", "cbNorma")]
-        [InlineData(0, "1400", 5, -1, 0, "Selectati vechimea autovehicolului", "cbVechime")]
-        [InlineData(0, "1400", 5, 0, -1, "Selectati tipul autovehicolului", "cbTip")]
-        [InlineData(4, "1400", 10, 0, 0, "Normele H0-H5 sunt specifice categoriilor de vehicul N3", "cbNorma")]
-        public void Calc_rejects_a_missing_or_wrong_input(int cat, string cmc, int norma, int vechime, int tip,
-            string message, string field)
+        [InlineData(0, "", 5, 0, "130", 0, "4.4485", "Introduceti capacitatea cilindrica", "txtCmc")]
+        [InlineData(0, "-1400", 5, 0, "130", 0, "4.4485", "Capacitatea cilindrica trebuie sa fie un numar pozitiv.", "txtCmc")]
+        [InlineData(0, "1400", -1, 0, "130", 0, "4.4485", "Selectati norma de poluare", "cbNorma")]
+        [InlineData(0, "1400", 5, -1, "130", 0, "4.4485", "Selectati vechimea autovehicolului", "cbVechime")]
+        [InlineData(0, "1400", 3, 0, "", 0, "4.4485", "Emisia de dioxid de carbon trebuie sa fie un numar pozitiv.", "txtEmisia")]
+        [InlineData(0, "1400", 5, 0, "130", -1, "4.4485", "Selectati tipul autovehicolului", "cbTip")]
+        [InlineData(4, "1400", 10, 0, "130", 0, "4.4485", "Normele H0-H5 sunt specifice categoriilor de vehicul N3", "cbNorma")]
+        [InlineData(0, "1400", 5, 0, "130", 0, "", "Introduceti cursul de schimb valutar", "txtCurs")]
+        public void Calc_rejects_a_missing_or_wrong_input(int cat, string cmc, int norma, int vechime, string emisia, int tip,
+            string curs, string message, string field)
         {
-            Ui.Fill(form, cat, cmc, norma, vechime, "130", tip);
+            Ui.Fill(form, cat, cmc, norma, vechime, emisia, tip);
+            Ui.Find<TextBox>(form, "txtCurs").Text = curs;
 
             Assert.Equal(message, Ui.Calc(form));
             Assert.Equal(field, form.ActiveControl.Name);
             Assert.Equal(new[] { "", "", "", "", "" }, Ui.Results(form));
+        }
+
+        [Fact]
+        public void Calc_reads_the_default_rate_in_a_Romanian_locale()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("ro-RO");
+            try
+            {
+                using (FormTaxaTimbru ro = Ui.ShowMain())
+                {
+                    Ui.Fill(ro, 0, "1400", 5, 0, "130", 0);
+                    Assert.Null(Ui.Calc(ro));
+                    Assert.Equal("532,04", Ui.Results(ro)[1]);
+                }
+            }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
         }
 
         [Fact]
