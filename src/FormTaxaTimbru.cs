@@ -89,7 +89,6 @@ namespace TaxaTimbru
             if (!Double.TryParse(txtCurs.Text, out curs))
             { MessageBox.Show("Introduceti cursul de schimb valutar", "Eroare", MessageBoxButtons.OK, MessageBoxIcon.Error); txtCurs.Focus(); return; }
 
-            uint emis_cm3 = emis;
             double euro_emis = 0;
 
 
@@ -166,7 +165,7 @@ namespace TaxaTimbru
                     // Bounds are inclusive and end at UInt32.MaxValue, so any emission lands in
                     // one of ten bands, matching the ten entries of e1-e7.
                     for (int i = 0; i < ncm_e.Length; i++) 
-                        { if (emis_cm3 <= ncm_e[i]) { normap = i; break; } }
+                        { if (emis <= ncm_e[i]) { normap = i; break; } }
                 
                     if (e_poz == 2) { euro_emis = e1[normap]; }
                     if (e_poz == 3) { euro_emis = e2[normap]; }
@@ -183,7 +182,7 @@ namespace TaxaTimbru
                         // Bounds here are strict, unlike the Euro 5 lookup: 110 g gives band 1
                         // here but band 0 there. Nine bounds match the nine entries of the Euro
                         // 3/4 tables.
-                        for (int i = 0; i < ncm_ed.Length; i++) { if (emis_cm3 < ncm_ed[i]) { normap = i; break; } }
+                        for (int i = 0; i < ncm_ed.Length; i++) { if (emis < ncm_ed[i]) { normap = i; break; } }
                         if (norma == 4)
                         {
                             if (tip == 0)
@@ -235,7 +234,6 @@ namespace TaxaTimbru
 
                 // cilindrica
                 double red = vv[cbVechime.SelectedIndex];
-                double cil_cmc = c;
                 double euro_cmc = 0;
                 double euro_rez = 0;
                 double lei_rez = 0;
@@ -278,7 +276,7 @@ namespace TaxaTimbru
                 {
                     // Example: Non Euro petrol, 1100 cmc, over 14 years: 2.8 * 1100 * (100 - 90) /
                     // 100 = 308 euro.
-                    euro_rez = (euro_cmc * cil_cmc * (100 - red)) / 100;
+                    euro_rez = (euro_cmc * c * (100 - red)) / 100;
                 }
 
                 // Math.Round rounds halves to even. Lei is computed from the already rounded euro
@@ -298,7 +296,6 @@ namespace TaxaTimbru
                 // Other categories use only capacity, age and norm; emission and ignition type are
                 // ignored.
                 double red = vv[cbVechime.SelectedIndex];
-                double cil_cmc = c;
                 double euro_cmc = 0;
 
                 // Each H entry shares the rate of the E entry with the same Euro level, e.g. H3
@@ -313,7 +310,7 @@ namespace TaxaTimbru
 
                 // Example: N1 Euro 3, 2000 cmc, 1-2 years: 0.50 * 2000 * (100 - 21) / 100 = 790
                 // euro.
-                double euro_rez = (euro_cmc * cil_cmc * (100 - red)) / 100;
+                double euro_rez = (euro_cmc * c * (100 - red)) / 100;
 
                 euro_rez = Math.Round(euro_rez * 100) / 100;
                 double lei_rez = euro_rez * curs;
