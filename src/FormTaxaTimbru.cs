@@ -104,44 +104,44 @@ namespace TaxaTimbru
             // Reduction percent for each cbVechime entry, in list order; both must keep 20
             // entries.
             uint[] vv = { 0, 3, 5, 8, 10, 13, 21, 28, 33, 38, 43, 49, 55, 61, 66, 73, 79, 84, 89, 90 };
-            // e1-e7 are the Euro 5 rates for capacity bands 2..8. They are used for both ignition
-            // types; Euro 3 and Euro 4 have separate diesel tables.
-            double[] e1 = { 0.30, 0.42, 0.54, 0.66, 0.78, 0.96, 1.26, 1.44, 1.62, 2.04 };
-            double[] e2 = { 0.36, 0.50, 0.65, 0.79, 0.94, 1.15, 1.51, 1.73, 1.94, 2.45 };
-            double[] e3 = { 0.45, 0.63, 0.81, 0.99, 1.17, 1.44, 1.89, 2.16, 2.43, 3.06 };
-            double[] e4 = { 0.51, 0.71, 0.92, 1.12, 1.33, 1.63, 2.14, 2.45, 2.75, 3.47 };
-            double[] e5 = { 0.60, 0.84, 1.08, 1.32, 1.56, 1.92, 2.52, 2.88, 3.24, 4.08 };
-            double[] e6 = { 0.81, 1.13, 1.46, 1.78, 2.11, 2.59, 3.40, 3.89, 4.37, 5.51 };
-            double[] e7 = { 0.99, 1.39, 1.78, 2.18, 2.57, 3.17, 4.16, 4.75, 5.35, 6.73 };
-            double[] e8 = { 1.8 , 2.52, 3.24, 3.96, 4.68, 5.76, 7.56, 8.64, 9.72 };
-            double[] e9 = { 2.16, 3.02, 3.89, 4.75, 5.62, 6.91, 9.07, 10.37, 11.66 };
-            double[] e10 = { 2.7, 3.78, 4.86, 5.94, 7.02, 8.64, 11.34, 12.96, 14.58 };
-            double[] e11 = { 3.06, 4.28, 5.51, 6.73, 7.96, 9.79, 12.85, 14.69, 16.52 };
-            double[] e12 = { 3.6, 5.04, 6.48, 7.92, 9.36, 11.52, 15.12, 17.28, 19.44 };
-            double[] e13 = { 4.86, 6.80, 8.75, 10.69, 12.64, 15.55, 20.41, 23.33, 26.24 };
-            double[] e14 = { 5.94, 8.32, 10.69, 13.07, 15.44, 19.01, 24.95, 28.51, 32.08 };
-            double[] e15 = { 5.4, 7.56, 9.72, 11.88, 14.04, 17.28, 22.68, 25.92, 29.16 };
-            double[] e4c = { 6.48, 9.07, 11.66, 14.26, 16.85, 20.74, 27.22, 31.10, 34.99 };
-            double[] e5c = { 8.10, 11.34, 14.58, 17.82, 21.06, 25.92, 34.02, 38.88, 43.74 };
-            double[] e6c = { 9.18, 12.85, 16.52, 20.20, 23.87, 29.38, 38.56, 44.06, 49.57 };
-            double[] e7c = { 10.8, 15.12, 19.44, 23.76, 28.08, 34.56, 45.36, 51.84, 58.32 };
-            double[] e8c = { 14.58, 20.41, 26.24, 32.08, 37.91, 46.66, 61.24, 69.98, 78.73 };
-            double[] e9c = { 17.82, 24.95, 32.08, 39.20, 46.33, 57.02, 74.84, 85.54, 96.23 };
+            // e5_2-e5_8 are the Euro 5 rates for capacity bands 2..8. They are used for both
+            // ignition types; Euro 4 and Euro 3 have separate diesel tables, ending in d.
+            double[] e5_2 = { 0.30, 0.42, 0.54, 0.66, 0.78, 0.96, 1.26, 1.44, 1.62, 2.04 };
+            double[] e5_3 = { 0.36, 0.50, 0.65, 0.79, 0.94, 1.15, 1.51, 1.73, 1.94, 2.45 };
+            double[] e5_4 = { 0.45, 0.63, 0.81, 0.99, 1.17, 1.44, 1.89, 2.16, 2.43, 3.06 };
+            double[] e5_5 = { 0.51, 0.71, 0.92, 1.12, 1.33, 1.63, 2.14, 2.45, 2.75, 3.47 };
+            double[] e5_6 = { 0.60, 0.84, 1.08, 1.32, 1.56, 1.92, 2.52, 2.88, 3.24, 4.08 };
+            double[] e5_7 = { 0.81, 1.13, 1.46, 1.78, 2.11, 2.59, 3.40, 3.89, 4.37, 5.51 };
+            double[] e5_8 = { 0.99, 1.39, 1.78, 2.18, 2.57, 3.17, 4.16, 4.75, 5.35, 6.73 };
+            double[] e4_2 = { 1.8 , 2.52, 3.24, 3.96, 4.68, 5.76, 7.56, 8.64, 9.72 };
+            double[] e4_3 = { 2.16, 3.02, 3.89, 4.75, 5.62, 6.91, 9.07, 10.37, 11.66 };
+            double[] e4_4 = { 2.7, 3.78, 4.86, 5.94, 7.02, 8.64, 11.34, 12.96, 14.58 };
+            double[] e4_5 = { 3.06, 4.28, 5.51, 6.73, 7.96, 9.79, 12.85, 14.69, 16.52 };
+            double[] e4_6 = { 3.6, 5.04, 6.48, 7.92, 9.36, 11.52, 15.12, 17.28, 19.44 };
+            double[] e4_7 = { 4.86, 6.80, 8.75, 10.69, 12.64, 15.55, 20.41, 23.33, 26.24 };
+            double[] e4_8 = { 5.94, 8.32, 10.69, 13.07, 15.44, 19.01, 24.95, 28.51, 32.08 };
+            double[] e3_2 = { 5.4, 7.56, 9.72, 11.88, 14.04, 17.28, 22.68, 25.92, 29.16 };
+            double[] e3_3 = { 6.48, 9.07, 11.66, 14.26, 16.85, 20.74, 27.22, 31.10, 34.99 };
+            double[] e3_4 = { 8.10, 11.34, 14.58, 17.82, 21.06, 25.92, 34.02, 38.88, 43.74 };
+            double[] e3_5 = { 9.18, 12.85, 16.52, 20.20, 23.87, 29.38, 38.56, 44.06, 49.57 };
+            double[] e3_6 = { 10.8, 15.12, 19.44, 23.76, 28.08, 34.56, 45.36, 51.84, 58.32 };
+            double[] e3_7 = { 14.58, 20.41, 26.24, 32.08, 37.91, 46.66, 61.24, 69.98, 78.73 };
+            double[] e3_8 = { 17.82, 24.95, 32.08, 39.20, 46.33, 57.02, 74.84, 85.54, 96.23 };
 
-            double[] EmDiesel = { 3.15, 4.41, 5.67, 6.93, 8.19, 10.08, 13.23, 15.12, 17.01 };
-            double[] E11Diesel = { 3.78, 5.29, 6.80, 8.32, 9.83, 12.10, 15.88, 18.14, 20.41 };
-            double[] E12Diesel = { 4.73, 6.62, 8.51, 10.40, 12.29, 15.12, 19.85, 22.68, 25.52 };
-            double[] E13Diesel = { 5.36, 7.50, 9.64, 11.78, 13.92, 17.14, 22.49, 25.70, 28.92 };
-            double[] E14Diesel = { 6.30, 8.82, 11.34, 13.86, 16.38, 20.16, 26.46, 30.24, 34.02 };
-            double[] E15Diesel = { 8.51, 11.91, 15.31, 18.71, 22.11, 27.22, 35.72, 40.82, 45.93 };
-            double[] E4cDiesel = { 10.40, 14.55, 18.71, 22.87, 27.03, 33.26, 43.66, 49.90, 56.13 };
-            double[] E5cDiesel = { 9.45, 13.23, 17.01, 20.79, 24.57, 30.24, 39.69, 45.36, 51.03 };
-            double[] E6cDiesel = { 11.34, 15.88, 20.41, 24.95, 29.48, 36.29, 47.63, 54.43, 61.24 };
-            double[] E7cDiesel = { 14.18, 19.85, 25.52, 31.19, 36.86, 45.36, 59.54, 68.04, 76.55 };
-            double[] E8cDiesel = { 16.07, 22.49, 28.92, 35.34, 41.77, 51.41, 67.47, 77.11, 86.75 };
-            double[] E9cDiesel = { 18.9, 26.46, 34.02, 41.58, 49.14, 60.48, 79.38, 90.72, 102.06 };
-            double[] E10cDiesel = { 25.52, 35.72, 45.93, 56.13, 66.34, 81.65, 107.16, 122.47, 137.78 };
-            double[] E11cDiesel = { 31.19, 43.66, 56.13, 68.61, 81.08, 99.79, 130.98, 149.69, 168.40 };
+            double[] e4d_2 = { 3.15, 4.41, 5.67, 6.93, 8.19, 10.08, 13.23, 15.12, 17.01 };
+            double[] e4d_3 = { 3.78, 5.29, 6.80, 8.32, 9.83, 12.10, 15.88, 18.14, 20.41 };
+            double[] e4d_4 = { 4.73, 6.62, 8.51, 10.40, 12.29, 15.12, 19.85, 22.68, 25.52 };
+            double[] e4d_5 = { 5.36, 7.50, 9.64, 11.78, 13.92, 17.14, 22.49, 25.70, 28.92 };
+            double[] e4d_6 = { 6.30, 8.82, 11.34, 13.86, 16.38, 20.16, 26.46, 30.24, 34.02 };
+            double[] e4d_7 = { 8.51, 11.91, 15.31, 18.71, 22.11, 27.22, 35.72, 40.82, 45.93 };
+            double[] e4d_8 = { 10.40, 14.55, 18.71, 22.87, 27.03, 33.26, 43.66, 49.90, 56.13 };
+            double[] e3d_2 = { 9.45, 13.23, 17.01, 20.79, 24.57, 30.24, 39.69, 45.36, 51.03 };
+            double[] e3d_3 = { 11.34, 15.88, 20.41, 24.95, 29.48, 36.29, 47.63, 54.43, 61.24 };
+            double[] e3d_4 = { 14.18, 19.85, 25.52, 31.19, 36.86, 45.36, 59.54, 68.04, 76.55 };
+            double[] e3d_5 = { 16.07, 22.49, 28.92, 35.34, 41.77, 51.41, 67.47, 77.11, 86.75 };
+            double[] e3d_6 = { 18.9, 26.46, 34.02, 41.58, 49.14, 60.48, 79.38, 90.72, 102.06 };
+            double[] e3d_7 = { 25.52, 35.72, 45.93, 56.13, 66.34, 81.65, 107.16, 122.47, 137.78 };
+            double[] e3d_8 = { 31.19, 43.66, 56.13, 68.61, 81.08, 99.79, 130.98, 149.69, 168.40 };
             // Cilindree ccm
             double[] euro_cil = { 3, 3.5, 4, 4.3, 4.6, 4.9 };
             // Rates per cmc, in pairs: the plain array is used for tip 0 and the one ending in d
@@ -163,17 +163,17 @@ namespace TaxaTimbru
                 if (norma == 6)
                 {
                     // Bounds are inclusive and end at UInt32.MaxValue, so any emission lands in
-                    // one of ten bands, matching the ten entries of e1-e7.
+                    // one of ten bands, matching the ten entries of e5_2-e5_8.
                     for (int i = 0; i < ncm_e.Length; i++) 
                         { if (emis <= ncm_e[i]) { normap = i; break; } }
                 
-                    if (e_poz == 2) { euro_emis = e1[normap]; }
-                    if (e_poz == 3) { euro_emis = e2[normap]; }
-                    if (e_poz == 4) { euro_emis = e3[normap]; }
-                    if (e_poz == 5) { euro_emis = e4[normap]; }
-                    if (e_poz == 6) { euro_emis = e5[normap]; }
-                    if (e_poz == 7) { euro_emis = e6[normap]; }
-                    if (e_poz == 8) { euro_emis = e7[normap]; }
+                    if (e_poz == 2) { euro_emis = e5_2[normap]; }
+                    if (e_poz == 3) { euro_emis = e5_3[normap]; }
+                    if (e_poz == 4) { euro_emis = e5_4[normap]; }
+                    if (e_poz == 5) { euro_emis = e5_5[normap]; }
+                    if (e_poz == 6) { euro_emis = e5_6[normap]; }
+                    if (e_poz == 7) { euro_emis = e5_7[normap]; }
+                    if (e_poz == 8) { euro_emis = e5_8[normap]; }
               }
                 else
                 {
@@ -187,46 +187,46 @@ namespace TaxaTimbru
                         {
                             if (tip == 0)
                             {
-                                if (e_poz == 2) { euro_emis = e15[normap]; }
-                                if (e_poz == 3) { euro_emis = e4c[normap]; }
-                                if (e_poz == 4) { euro_emis = e5c[normap]; }
-                                if (e_poz == 5) { euro_emis = e6c[normap]; }
-                                if (e_poz == 6) { euro_emis = e7c[normap]; }
-                                if (e_poz == 7) { euro_emis = e8c[normap]; }
-                                if (e_poz == 8) { euro_emis = e9c[normap]; }
+                                if (e_poz == 2) { euro_emis = e3_2[normap]; }
+                                if (e_poz == 3) { euro_emis = e3_3[normap]; }
+                                if (e_poz == 4) { euro_emis = e3_4[normap]; }
+                                if (e_poz == 5) { euro_emis = e3_5[normap]; }
+                                if (e_poz == 6) { euro_emis = e3_6[normap]; }
+                                if (e_poz == 7) { euro_emis = e3_7[normap]; }
+                                if (e_poz == 8) { euro_emis = e3_8[normap]; }
                             }
                             else
                             {
-                                if (e_poz == 2) { euro_emis = E5cDiesel[normap]; }
-                                if (e_poz == 3) { euro_emis = E6cDiesel[normap]; }
-                                if (e_poz == 4) { euro_emis = E7cDiesel[normap]; }
-                                if (e_poz == 5) { euro_emis = E8cDiesel[normap]; }
-                                if (e_poz == 6) { euro_emis = E9cDiesel[normap]; }
-                                if (e_poz == 7) { euro_emis = E10cDiesel[normap]; }
-                                if (e_poz == 8) { euro_emis = E11cDiesel[normap]; }
+                                if (e_poz == 2) { euro_emis = e3d_2[normap]; }
+                                if (e_poz == 3) { euro_emis = e3d_3[normap]; }
+                                if (e_poz == 4) { euro_emis = e3d_4[normap]; }
+                                if (e_poz == 5) { euro_emis = e3d_5[normap]; }
+                                if (e_poz == 6) { euro_emis = e3d_6[normap]; }
+                                if (e_poz == 7) { euro_emis = e3d_7[normap]; }
+                                if (e_poz == 8) { euro_emis = e3d_8[normap]; }
                             }
                         }
                         else
                         {
                             if (tip == 0)
                             {
-                                if (e_poz == 2) { euro_emis = e8[normap]; }
-                                if (e_poz == 3) { euro_emis = e9[normap]; }
-                                if (e_poz == 4) { euro_emis = e10[normap]; }
-                                if (e_poz == 5) { euro_emis = e11[normap]; }
-                                if (e_poz == 6) { euro_emis = e12[normap]; }
-                                if (e_poz == 7) { euro_emis = e13[normap]; }
-                                if (e_poz == 8) { euro_emis = e14[normap]; }
+                                if (e_poz == 2) { euro_emis = e4_2[normap]; }
+                                if (e_poz == 3) { euro_emis = e4_3[normap]; }
+                                if (e_poz == 4) { euro_emis = e4_4[normap]; }
+                                if (e_poz == 5) { euro_emis = e4_5[normap]; }
+                                if (e_poz == 6) { euro_emis = e4_6[normap]; }
+                                if (e_poz == 7) { euro_emis = e4_7[normap]; }
+                                if (e_poz == 8) { euro_emis = e4_8[normap]; }
                             }
                             else
                             {
-                                if (e_poz == 2) { euro_emis = EmDiesel[normap]; }
-                                if (e_poz == 3) { euro_emis = E11Diesel[normap]; }
-                                if (e_poz == 4) { euro_emis = E12Diesel[normap]; }
-                                if (e_poz == 5) { euro_emis = E13Diesel[normap]; }
-                                if (e_poz == 6) { euro_emis = E14Diesel[normap]; }
-                                if (e_poz == 7) { euro_emis = E15Diesel[normap]; }
-                                if (e_poz == 8) { euro_emis = E4cDiesel[normap]; }
+                                if (e_poz == 2) { euro_emis = e4d_2[normap]; }
+                                if (e_poz == 3) { euro_emis = e4d_3[normap]; }
+                                if (e_poz == 4) { euro_emis = e4d_4[normap]; }
+                                if (e_poz == 5) { euro_emis = e4d_5[normap]; }
+                                if (e_poz == 6) { euro_emis = e4d_6[normap]; }
+                                if (e_poz == 7) { euro_emis = e4d_7[normap]; }
+                                if (e_poz == 8) { euro_emis = e4d_8[normap]; }
                             }
                         }
                     }
@@ -267,7 +267,7 @@ namespace TaxaTimbru
 
                 if (norma >= 4 && norma <= 7)
                 {
-                    // Example: Euro 5 petrol, 1400 cmc, 130 g, new: e4[2] = 0.92, so 130 * 0.92 =
+                    // Example: Euro 5 petrol, 1400 cmc, 130 g, new: e5_5[2] = 0.92, so 130 * 0.92 =
                     // 119.6 euro, and at 4.4485 that is 532.04 lei.
                     euro_rez = (emis * euro_emis * (100 - red)) / 100;
                 }
