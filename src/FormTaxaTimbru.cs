@@ -143,14 +143,14 @@ namespace TaxaTimbru
             double[] e3d_7 = { 25.52, 35.72, 45.93, 56.13, 66.34, 81.65, 107.16, 122.47, 137.78 };
             double[] e3d_8 = { 31.19, 43.66, 56.13, 68.61, 81.08, 99.79, 130.98, 149.69, 168.40 };
             // Cilindree ccm
-            double[] euro_cil = { 3, 3.5, 4, 4.3, 4.6, 4.9 };
+            double[] euro_e2 = { 3, 3.5, 4, 4.3, 4.6, 4.9 };
             // Rates per cmc, in pairs: the plain array is used for tip 0 and the one ending in d
             // for tip 1.
-            double[] euro_cild = { 5.25, 6.13, 7.00, 7.53, 8.05, 8.58 };
-            double[] euro_e = { 2.9, 3.3, 3.8, 4.2, 4.4, 4.5 };
-            double[] euro_ed = { 5.08, 5.78, 6.65, 7.35, 7.70, 7.88 };
-            double[] euro_ne = { 2.8, 3.2, 3.7, 4.0, 4.2, 4.3 };
-            double[] euro_ned = { 4.9, 5.6, 6.48, 7.00, 7.35, 7.53 };
+            double[] euro_e2d = { 5.25, 6.13, 7.00, 7.53, 8.05, 8.58 };
+            double[] euro_e1 = { 2.9, 3.3, 3.8, 4.2, 4.4, 4.5 };
+            double[] euro_e1d = { 5.08, 5.78, 6.65, 7.35, 7.70, 7.88 };
+            double[] euro_e0 = { 2.8, 3.2, 3.7, 4.0, 4.2, 4.3 };
+            double[] euro_e0d = { 4.9, 5.6, 6.48, 7.00, 7.35, 7.53 };
             // Categoria N3 Euro VI / V / IV - 6 / 5 / 4
             double[] euro_nc = { 0, 0.05, 0.25, 0.50, 2, 4, 9 };
 
@@ -245,20 +245,20 @@ namespace TaxaTimbru
 
                 if (norma == 1)
                 {
-                    if (tip == 0) { euro_cmc = euro_ne[e_poz - 3]; }
-                    else { euro_cmc = euro_ned[e_poz - 3]; }
+                    if (tip == 0) { euro_cmc = euro_e0[e_poz - 3]; }
+                    else { euro_cmc = euro_e0d[e_poz - 3]; }
                 }
 
                 if (norma == 2)
                 {
-                    if (tip == 0) { euro_cmc = euro_e[e_poz - 3]; }
-                    else { euro_cmc = euro_ed[e_poz - 3]; }
+                    if (tip == 0) { euro_cmc = euro_e1[e_poz - 3]; }
+                    else { euro_cmc = euro_e1d[e_poz - 3]; }
                 }
 
                 if (norma == 3)
                 {
-                    if (tip == 0) { euro_cmc = euro_cil[e_poz - 3]; }
-                    else { euro_cmc = euro_cild[e_poz - 3]; }
+                    if (tip == 0) { euro_cmc = euro_e2[e_poz - 3]; }
+                    else { euro_cmc = euro_e2d[e_poz - 3]; }
                 }
 
                 // Euro 6 in M1 pays nothing: zeroing emis makes the emission formula below give 0,
