@@ -55,14 +55,14 @@ namespace TaxaTimbru
 
             // No -1 check is needed: Load selects index 0 and the list is DropDownList, so it
             // cannot be cleared.
-            int kg = cbCat.SelectedIndex;
+            int cat = cbCat.SelectedIndex;
 
-            uint c;
+            uint cmc;
             if (String.IsNullOrEmpty(txtCmc.Text))
             { MessageBox.Show("Introduceti capacitatea cilindrica", "Eroare", MessageBoxButtons.OK, MessageBoxIcon.Error); txtCmc.Focus(); return; }
             else {
                 // Rejects signs, decimals and values past UInt32 range; zero is accepted.
-                if (!UInt32.TryParse(txtCmc.Text, out c))
+                if (!UInt32.TryParse(txtCmc.Text, out cmc))
                 { MessageBox.Show("Capacitatea cilindrica trebuie sa fie un numar pozitiv.", "Eroare", MessageBoxButtons.OK, MessageBoxIcon.Error); txtCmc.Focus(); return; }
             }
 
@@ -77,13 +77,13 @@ namespace TaxaTimbru
             uint emis = 0;
             // Euro 3-5 in M1 are taxed by emission, so there it must be a whole number; elsewhere
             // it is not used.
-            if (!UInt32.TryParse(txtEmisia.Text, out emis) && kg == 0 && norma >= 4 && norma <= 6)
+            if (!UInt32.TryParse(txtEmisia.Text, out emis) && cat == 0 && norma >= 4 && norma <= 6)
             { MessageBox.Show("Emisia de dioxid de carbon trebuie sa fie un numar pozitiv.", "Eroare", MessageBoxButtons.OK, MessageBoxIcon.Error); txtEmisia.Focus(); return; }
 
             int tip = cbTip.SelectedIndex;
             if (tip == -1) { MessageBox.Show("Selectati tipul autovehicolului", "Eroare", MessageBoxButtons.OK, MessageBoxIcon.Error); cbTip.Focus(); return; }
             // H norms are accepted only for index 5, the N3 category.
-            if (kg != 5 && norma > 7) { MessageBox.Show("Normele H0-H5 sunt specifice categoriilor de vehicul N3", "Eroare", MessageBoxButtons.OK, MessageBoxIcon.Error); cbNorma.Focus(); return; }
+            if (cat != 5 && norma > 7) { MessageBox.Show("Normele H0-H5 sunt specifice categoriilor de vehicul N3", "Eroare", MessageBoxButtons.OK, MessageBoxIcon.Error); cbNorma.Focus(); return; }
 
             double curs = 0;
             if (!Double.TryParse(txtCurs.Text, out curs))
@@ -94,16 +94,16 @@ namespace TaxaTimbru
 
             //emisie
 
-            int e_poz = -1, normap = -1;
-            uint[] ee = { 1000, 1200, 1400, 1600, 2000, 3000, UInt32.MaxValue };
-            // Maps capacity to e_poz 2..8, one per table in each norm group. A bound is exclusive,
-            // e.g. 1400 cmc is not below 1400, so it gives e_poz 5.
-            for (int i = 0; i < ee.Length; i++) { if (c < ee[i]) { e_poz = i + 2; break; } }
+            int cmc_poz = -1, emis_poz = -1;
+            uint[] cmc_lim = { 1000, 1200, 1400, 1600, 2000, 3000, UInt32.MaxValue };
+            // Maps capacity to cmc_poz 2..8, one per table in each norm group. A bound is
+            // exclusive, e.g. 1400 cmc is not below 1400, so it gives cmc_poz 5.
+            for (int i = 0; i < cmc_lim.Length; i++) { if (cmc < cmc_lim[i]) { cmc_poz = i + 2; break; } }
             
 
             // Reduction percent for each cbVechime entry, in list order; both must keep 20
             // entries.
-            uint[] vv = { 0, 3, 5, 8, 10, 13, 21, 28, 33, 38, 43, 49, 55, 61, 66, 73, 79, 84, 89, 90 };
+            uint[] red_vech = { 0, 3, 5, 8, 10, 13, 21, 28, 33, 38, 43, 49, 55, 61, 66, 73, 79, 84, 89, 90 };
             // e5_2-e5_8 are the Euro 5 rates for capacity bands 2..8. They are used for both
             // ignition types; Euro 4 and Euro 3 have separate diesel tables, ending in d.
             double[] e5_2 = { 0.30, 0.42, 0.54, 0.66, 0.78, 0.96, 1.26, 1.44, 1.62, 2.04 };
@@ -154,26 +154,26 @@ namespace TaxaTimbru
             // Categoria N3 Euro VI / V / IV - 6 / 5 / 4
             double[] euro_nc = { 0, 0.05, 0.25, 0.50, 2, 4, 9 };
 
-            uint[] ncm_e = { 110, 120, 130, 140, 150, 165, 180, 195, 210, UInt32.MaxValue };
-            uint[] ncm_ed = { 110, 125, 140, 155, 170, 185, 200, 215, UInt32.MaxValue };
+            uint[] emis_lim_e5 = { 110, 120, 130, 140, 150, 165, 180, 195, 210, UInt32.MaxValue };
+            uint[] emis_lim_e34 = { 110, 125, 140, 155, 170, 185, 200, 215, UInt32.MaxValue };
 
 
-            if (kg == 0)
+            if (cat == 0)
             {
                 if (norma == 6)
                 {
                     // Bounds are inclusive and end at UInt32.MaxValue, so any emission lands in
                     // one of ten bands, matching the ten entries of e5_2-e5_8.
-                    for (int i = 0; i < ncm_e.Length; i++) 
-                        { if (emis <= ncm_e[i]) { normap = i; break; } }
+                    for (int i = 0; i < emis_lim_e5.Length; i++) 
+                        { if (emis <= emis_lim_e5[i]) { emis_poz = i; break; } }
                 
-                    if (e_poz == 2) { euro_emis = e5_2[normap]; }
-                    if (e_poz == 3) { euro_emis = e5_3[normap]; }
-                    if (e_poz == 4) { euro_emis = e5_4[normap]; }
-                    if (e_poz == 5) { euro_emis = e5_5[normap]; }
-                    if (e_poz == 6) { euro_emis = e5_6[normap]; }
-                    if (e_poz == 7) { euro_emis = e5_7[normap]; }
-                    if (e_poz == 8) { euro_emis = e5_8[normap]; }
+                    if (cmc_poz == 2) { euro_emis = e5_2[emis_poz]; }
+                    if (cmc_poz == 3) { euro_emis = e5_3[emis_poz]; }
+                    if (cmc_poz == 4) { euro_emis = e5_4[emis_poz]; }
+                    if (cmc_poz == 5) { euro_emis = e5_5[emis_poz]; }
+                    if (cmc_poz == 6) { euro_emis = e5_6[emis_poz]; }
+                    if (cmc_poz == 7) { euro_emis = e5_7[emis_poz]; }
+                    if (cmc_poz == 8) { euro_emis = e5_8[emis_poz]; }
               }
                 else
                 {
@@ -182,83 +182,83 @@ namespace TaxaTimbru
                         // Bounds here are strict, unlike the Euro 5 lookup: 110 g gives band 1
                         // here but band 0 there. Nine bounds match the nine entries of the Euro
                         // 3/4 tables.
-                        for (int i = 0; i < ncm_ed.Length; i++) { if (emis < ncm_ed[i]) { normap = i; break; } }
+                        for (int i = 0; i < emis_lim_e34.Length; i++) { if (emis < emis_lim_e34[i]) { emis_poz = i; break; } }
                         if (norma == 4)
                         {
                             if (tip == 0)
                             {
-                                if (e_poz == 2) { euro_emis = e3_2[normap]; }
-                                if (e_poz == 3) { euro_emis = e3_3[normap]; }
-                                if (e_poz == 4) { euro_emis = e3_4[normap]; }
-                                if (e_poz == 5) { euro_emis = e3_5[normap]; }
-                                if (e_poz == 6) { euro_emis = e3_6[normap]; }
-                                if (e_poz == 7) { euro_emis = e3_7[normap]; }
-                                if (e_poz == 8) { euro_emis = e3_8[normap]; }
+                                if (cmc_poz == 2) { euro_emis = e3_2[emis_poz]; }
+                                if (cmc_poz == 3) { euro_emis = e3_3[emis_poz]; }
+                                if (cmc_poz == 4) { euro_emis = e3_4[emis_poz]; }
+                                if (cmc_poz == 5) { euro_emis = e3_5[emis_poz]; }
+                                if (cmc_poz == 6) { euro_emis = e3_6[emis_poz]; }
+                                if (cmc_poz == 7) { euro_emis = e3_7[emis_poz]; }
+                                if (cmc_poz == 8) { euro_emis = e3_8[emis_poz]; }
                             }
                             else
                             {
-                                if (e_poz == 2) { euro_emis = e3d_2[normap]; }
-                                if (e_poz == 3) { euro_emis = e3d_3[normap]; }
-                                if (e_poz == 4) { euro_emis = e3d_4[normap]; }
-                                if (e_poz == 5) { euro_emis = e3d_5[normap]; }
-                                if (e_poz == 6) { euro_emis = e3d_6[normap]; }
-                                if (e_poz == 7) { euro_emis = e3d_7[normap]; }
-                                if (e_poz == 8) { euro_emis = e3d_8[normap]; }
+                                if (cmc_poz == 2) { euro_emis = e3d_2[emis_poz]; }
+                                if (cmc_poz == 3) { euro_emis = e3d_3[emis_poz]; }
+                                if (cmc_poz == 4) { euro_emis = e3d_4[emis_poz]; }
+                                if (cmc_poz == 5) { euro_emis = e3d_5[emis_poz]; }
+                                if (cmc_poz == 6) { euro_emis = e3d_6[emis_poz]; }
+                                if (cmc_poz == 7) { euro_emis = e3d_7[emis_poz]; }
+                                if (cmc_poz == 8) { euro_emis = e3d_8[emis_poz]; }
                             }
                         }
                         else
                         {
                             if (tip == 0)
                             {
-                                if (e_poz == 2) { euro_emis = e4_2[normap]; }
-                                if (e_poz == 3) { euro_emis = e4_3[normap]; }
-                                if (e_poz == 4) { euro_emis = e4_4[normap]; }
-                                if (e_poz == 5) { euro_emis = e4_5[normap]; }
-                                if (e_poz == 6) { euro_emis = e4_6[normap]; }
-                                if (e_poz == 7) { euro_emis = e4_7[normap]; }
-                                if (e_poz == 8) { euro_emis = e4_8[normap]; }
+                                if (cmc_poz == 2) { euro_emis = e4_2[emis_poz]; }
+                                if (cmc_poz == 3) { euro_emis = e4_3[emis_poz]; }
+                                if (cmc_poz == 4) { euro_emis = e4_4[emis_poz]; }
+                                if (cmc_poz == 5) { euro_emis = e4_5[emis_poz]; }
+                                if (cmc_poz == 6) { euro_emis = e4_6[emis_poz]; }
+                                if (cmc_poz == 7) { euro_emis = e4_7[emis_poz]; }
+                                if (cmc_poz == 8) { euro_emis = e4_8[emis_poz]; }
                             }
                             else
                             {
-                                if (e_poz == 2) { euro_emis = e4d_2[normap]; }
-                                if (e_poz == 3) { euro_emis = e4d_3[normap]; }
-                                if (e_poz == 4) { euro_emis = e4d_4[normap]; }
-                                if (e_poz == 5) { euro_emis = e4d_5[normap]; }
-                                if (e_poz == 6) { euro_emis = e4d_6[normap]; }
-                                if (e_poz == 7) { euro_emis = e4d_7[normap]; }
-                                if (e_poz == 8) { euro_emis = e4d_8[normap]; }
+                                if (cmc_poz == 2) { euro_emis = e4d_2[emis_poz]; }
+                                if (cmc_poz == 3) { euro_emis = e4d_3[emis_poz]; }
+                                if (cmc_poz == 4) { euro_emis = e4d_4[emis_poz]; }
+                                if (cmc_poz == 5) { euro_emis = e4d_5[emis_poz]; }
+                                if (cmc_poz == 6) { euro_emis = e4d_6[emis_poz]; }
+                                if (cmc_poz == 7) { euro_emis = e4d_7[emis_poz]; }
+                                if (cmc_poz == 8) { euro_emis = e4d_8[emis_poz]; }
                             }
                         }
                     }
                 }
 
                 // cilindrica
-                double red = vv[cbVechime.SelectedIndex];
+                double red = red_vech[cbVechime.SelectedIndex];
                 double euro_cmc = 0;
                 double euro_rez = 0;
                 double lei_rez = 0;
 
-                // The per-cmc arrays have only six entries, indexed by e_poz - 3, so engines under
-                // 1000 cmc take the 1000-1199 rate. This runs after the emission lookup, which
-                // still uses band 2 for them.
-                if (e_poz < 3) { e_poz = 3; }
+                // The per-cmc arrays have only six entries, indexed by cmc_poz - 3, so engines
+                // under 1000 cmc take the 1000-1199 rate. This runs after the emission lookup,
+                // which still uses band 2 for them.
+                if (cmc_poz < 3) { cmc_poz = 3; }
 
                 if (norma == 1)
                 {
-                    if (tip == 0) { euro_cmc = euro_e0[e_poz - 3]; }
-                    else { euro_cmc = euro_e0d[e_poz - 3]; }
+                    if (tip == 0) { euro_cmc = euro_e0[cmc_poz - 3]; }
+                    else { euro_cmc = euro_e0d[cmc_poz - 3]; }
                 }
 
                 if (norma == 2)
                 {
-                    if (tip == 0) { euro_cmc = euro_e1[e_poz - 3]; }
-                    else { euro_cmc = euro_e1d[e_poz - 3]; }
+                    if (tip == 0) { euro_cmc = euro_e1[cmc_poz - 3]; }
+                    else { euro_cmc = euro_e1d[cmc_poz - 3]; }
                 }
 
                 if (norma == 3)
                 {
-                    if (tip == 0) { euro_cmc = euro_e2[e_poz - 3]; }
-                    else { euro_cmc = euro_e2d[e_poz - 3]; }
+                    if (tip == 0) { euro_cmc = euro_e2[cmc_poz - 3]; }
+                    else { euro_cmc = euro_e2d[cmc_poz - 3]; }
                 }
 
                 // Euro 6 in M1 pays nothing: zeroing emis makes the emission formula below give 0,
@@ -276,7 +276,7 @@ namespace TaxaTimbru
                 {
                     // Example: Non Euro petrol, 1100 cmc, over 14 years: 2.8 * 1100 * (100 - 90) /
                     // 100 = 308 euro.
-                    euro_rez = (euro_cmc * c * (100 - red)) / 100;
+                    euro_rez = (euro_cmc * cmc * (100 - red)) / 100;
                 }
 
                 // Math.Round rounds halves to even. Lei is computed from the already rounded euro
@@ -295,7 +295,7 @@ namespace TaxaTimbru
             {
                 // Other categories use only capacity, age and norm; emission and ignition type are
                 // ignored.
-                double red = vv[cbVechime.SelectedIndex];
+                double red = red_vech[cbVechime.SelectedIndex];
                 double euro_cmc = 0;
 
                 // Each H entry shares the rate of the E entry with the same Euro level, e.g. H3
@@ -310,7 +310,7 @@ namespace TaxaTimbru
 
                 // Example: N1 Euro 3, 2000 cmc, 1-2 years: 0.50 * 2000 * (100 - 21) / 100 = 790
                 // euro.
-                double euro_rez = (euro_cmc * c * (100 - red)) / 100;
+                double euro_rez = (euro_cmc * cmc * (100 - red)) / 100;
 
                 euro_rez = Math.Round(euro_rez * 100) / 100;
                 double lei_rez = euro_rez * curs;
@@ -395,7 +395,8 @@ namespace TaxaTimbru
 
         /// <summary>
         /// The item order in cbCat, cbNorma, cbVechime and cbTip is what the index checks in
-        /// btnCalc_Click and the vv table depend on. Reordering the items changes the amounts.
+        /// btnCalc_Click and the red_vech table depend on. Reordering the items changes the
+        /// amounts.
         /// </summary>
         private void InitializeComponent()
         {
