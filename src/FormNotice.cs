@@ -17,10 +17,14 @@ namespace TaxaTimbru
         private System.Windows.Forms.Button btnOK;
         private System.ComponentModel.Container components = null;
 
+        #region constructor_public_FormNotice
+
         public FormNotice()
         {
             InitializeComponent();
         }
+
+        #endregion
 
         private void btnOK_Click(object sender, System.EventArgs e)
         {
@@ -31,6 +35,8 @@ namespace TaxaTimbru
             }
             this.Close();
         }
+
+        #region Dispose_Disposing
 
         protected override void Dispose(bool disposing)
         {
@@ -43,6 +49,8 @@ namespace TaxaTimbru
             }
             base.Dispose(disposing);
         }
+
+        #endregion
 
         #region INITIALIZE COMPONENT
 

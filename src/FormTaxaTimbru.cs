@@ -39,11 +39,16 @@ namespace TaxaTimbru
         private System.Windows.Forms.TextBox txtRed;
         private System.Windows.Forms.PictureBox imgLogo;
         private System.ComponentModel.Container components = null;
+        #region constructor_public_FormTaxaTimbru_Destructor_protected_Dispose
 
         public FormTaxaTimbru()
         {
             InitializeComponent();
         }
+
+        #endregion
+
+        #region private_Button_btnCalc_Click
 
         private void btnCalc_Click(object sender, System.EventArgs e)
         {
@@ -319,6 +324,9 @@ namespace TaxaTimbru
             }
         }
 
+        #endregion
+
+
         private void FormTaxaTimbru_Load(object sender, System.EventArgs e)
         {
             cbCat.SelectedIndex = 0;
@@ -366,6 +374,9 @@ namespace TaxaTimbru
             }
         }
 
+        #region Dispose_Disposing
+
+
         protected override void Dispose(bool disposing)
         {
             if (disposing)
@@ -377,6 +388,8 @@ namespace TaxaTimbru
             }
             base.Dispose(disposing);
         }
+
+        #endregion
 
         #region INITIALIZE COMPONENT
 
